@@ -7,7 +7,189 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace CAr {
 
+/// <summary>Holder for reflection information generated from control.proto</summary>
+public static class ControlReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for control.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static ControlReflection() {
+    // The serialized FileDescriptorProto of src/control.proto.
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "Cg1jb250cm9sLnByb3RvEgNDQXIiFAoSSGVhbHRoQ2hlY2tSZXF1ZXN0IhIK",
+          "EEhlYWx0aENoZWNrUmVwbHkiZwoQSGFuZHNoYWtlTWVzc2FnZRItCgtkZXNj",
+          "cmlwdGlvbhgBIAEoCzIWLkNBci5Ob3RpZnlEZXNjcmlwdGlvbkgAEh0KA2lj",
+          "ZRgCIAEoCzIOLkNBci5Ob3RpZnlJY2VIAEIFCgNtc2ciQAoRTm90aWZ5RGVz",
+          "Y3JpcHRpb24SHgoIc2RwX3R5cGUYASABKA4yDC5DQXIuU2RwVHlwZRILCgNz",
+          "ZHAYAiABKAkiHwoJTm90aWZ5SWNlEhIKCmpzb25CYXNlNjQYASABKAkqIAoH",
+          "U2RwVHlwZRIJCgVPRkZFUhAAEgoKBkFOU1dFUhABYgZwcm90bzM="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(new[] {typeof(global::CAr.SdpType), }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::CAr.HealthCheckRequest), global::CAr.HealthCheckRequest.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CAr.HealthCheckReply), global::CAr.HealthCheckReply.Parser, null, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CAr.HandshakeMessage), global::CAr.HandshakeMessage.Parser, new[]{ "Description", "Ice" }, new[]{ "Msg" }, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CAr.NotifyDescription), global::CAr.NotifyDescription.Parser, new[]{ "SdpType", "Sdp" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::CAr.NotifyIce), global::CAr.NotifyIce.Parser, new[]{ "JsonBase64" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
+#region Enums
+public enum SdpType {
+  [pbr::OriginalName("OFFER")] Offer = 0,
+  [pbr::OriginalName("ANSWER")] Answer = 1,
+}
+
+#endregion
+
 #region Messages
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+public sealed class HealthCheckRequest : pb::IMessage<HealthCheckRequest>
+    , pb::IBufferMessage
+    {
+  private static readonly pb::MessageParser<HealthCheckRequest> _parser = new pb::MessageParser<HealthCheckRequest>(() => new HealthCheckRequest());
+  private pb::UnknownFieldSet _unknownFields;
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pb::MessageParser<HealthCheckRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::CAr.ControlReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public HealthCheckRequest() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public HealthCheckRequest(HealthCheckRequest other) : this() {
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public HealthCheckRequest Clone() {
+    return new HealthCheckRequest(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as HealthCheckRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool Equals(HealthCheckRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(HealthCheckRequest other) {
+    if (other == null) {
+      return;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+    }
+  }
+
+}
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
