@@ -22,7 +22,10 @@ public class ControlTests {
 
   [Fact]
   public void DescriptionHandshakeRoundTrips() {
-    var parsed = HandshakeMessage.Parser.ParseFrom(Answer("v=0").ToByteArray());
+    // Field 1 holding 7 bytes: sdp_type ANSWER (1) as in control.proto, then sdp "v=0".
+    byte[] bytes = { 10, 7, 8, 1, 18, 3, (byte) 'v', (byte) '=', (byte) '0' };
+    Assert.Equal(bytes, Answer("v=0").ToByteArray());
+    var parsed = HandshakeMessage.Parser.ParseFrom(bytes);
     Assert.Equal(HandshakeMessage.MsgOneofCase.Description, parsed.MsgCase);
     Assert.Equal(SdpType.Answer, parsed.Description.SdpType);
     Assert.Equal("v=0", parsed.Description.Sdp);
